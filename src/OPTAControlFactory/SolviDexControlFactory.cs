@@ -4,10 +4,6 @@ using _3S.CoDeSys.Core.Objects;
 using _3S.CoDeSys.Core.Components;
 using _3S.CoDeSys.DeviceObject;
 using _3S.CoDeSys.DeviceEditor;
-using _3S.CoDeSys.CoDeSysEditor;
-using _3S.CoDeSys.Compiler;
-using _3S.CoDeSys.ObjectManager;
-using _3S.CoDeSys.Core.CommonPersistenceInterfaces;
 using System;
 using _3S.CoDeSys.DeviceEditor.Filters;
 
