@@ -49,6 +49,7 @@ namespace _3S.CoDeSys.SolviDex.OPTA_Panels
         public ComboBox comboInput5;
         public ComboBox comboInput4;
         public ComboBox comboInput3;
+        public TextBox PWM1_Period_uS;
         private Panel panel5;
         private Panel panel3;
         #endregion
@@ -481,6 +482,7 @@ namespace _3S.CoDeSys.SolviDex.OPTA_Panels
             this.comboInput3 = new ComboBox();
             this.comboInput2 = new ComboBox();
             this.comboInput1 = new ComboBox();
+            this.PWM1_Period_uS = new TextBox();
             this.panel1.SuspendLayout();
             this.panel4.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.OPTAImg1)).BeginInit();
@@ -540,6 +542,7 @@ namespace _3S.CoDeSys.SolviDex.OPTA_Panels
             // 
             // panel2
             // 
+            this.panel2.Controls.Add(this.PWM1_Period_uS);
             this.panel2.Controls.Add(this.comboOutput2);
             this.panel2.Controls.Add(this.comboOutput1);
             this.panel2.Controls.Add(this.comboInput6);
@@ -714,6 +717,17 @@ namespace _3S.CoDeSys.SolviDex.OPTA_Panels
             this.comboInput1.TabIndex = 23;
             this.comboInput1.SelectedIndexChanged += new EventHandler(this.comboInput_SelectedIndexChanged);
             // 
+            // PWM1_Period_uS
+            // 
+            this.PWM1_Period_uS.Anchor = AnchorStyles.Top | AnchorStyles.Bottom;
+            this.PWM1_Period_uS.Font = new Font("Microsoft Sans Serif", 10F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.PWM1_Period_uS.Location = new Point(5, 531);
+            this.PWM1_Period_uS.Name = "PWM1_Period_uS";
+            this.PWM1_Period_uS.Size = new Size(245, 23);
+            this.PWM1_Period_uS.TabIndex = 31;
+            this.PWM1_Period_uS.Text = "PWM1_Period_uS";
+            this.PWM1_Period_uS.Leave += new EventHandler(this.PWM1_Period_uS_Leave);
+            // 
             // OPTAPanel1
             // 
             this.AutoScaleDimensions = new SizeF(6F, 13F);
@@ -725,6 +739,7 @@ namespace _3S.CoDeSys.SolviDex.OPTA_Panels
             this.panel4.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.OPTAImg1)).EndInit();
             this.panel2.ResumeLayout(false);
+            this.panel2.PerformLayout();
             this.ResumeLayout(false);
 
         }

@@ -1,5 +1,8 @@
 using System;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using _3S.CoDeSys.DeviceObject;
 using _3S.CoDeSys.SolviDex.OPTA_Panels;
 using Xunit;
 using static OPTAEditor.Tests.TestProject;
@@ -67,6 +70,26 @@ namespace OPTAEditor.Tests
             Assert.Equal("20", Value(manager, analog.Guid, AnalogInput + 1));
             Assert.Equal("19", Value(manager, analog.Guid, AnalogInput + 3));
             Assert.Equal("33", Value(manager, analog.Guid, AnalogInput + 7));
+        }
+
+        [Fact]
+        public void LeavingThePwmFieldMapsTheFirstPwmInputOnce()
+        {
+            var analog = Device(Guid.Empty, "0004", AnalogInput, "0");
+            var parameters = analog.Connectors[0].HostParameters;
+            parameters.Add(new HostSdk.Parameter { Id = 0x80000080, Description = "PWM 1 period in µs", ChannelType = ChannelType.Output });
+            parameters.Add(new HostSdk.Parameter { Id = 0x80000081, Description = "PWM 1 duty cycle", ChannelType = ChannelType.Input });
+            parameters.Add(new HostSdk.Parameter { Id = 0x80000082, Description = "PWM 1 period in µs", ChannelType = ChannelType.Input });
+            var manager = Register(analog);
+            var panel = new OPTAPanel1();
+            panel.GetIODevice(Handle, analog.Guid);
+            MethodInfo onLeave = typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic);
+
+            onLeave.Invoke(panel.PWM1_Period_uS, new object[] { EventArgs.Empty });
+            onLeave.Invoke(panel.PWM1_Period_uS, new object[] { EventArgs.Empty });
+
+            var mappings = manager.Project.Find(analog.Guid).Connectors[0].HostParameters.Select(p => p.VariableMappings.Select(m => m.Variable).ToArray());
+            Assert.Equal(new[] { new string[0], new string[0], new string[0], new[] { "PWM1_Period_uS" } }, mappings);
         }
 
         [Fact]
