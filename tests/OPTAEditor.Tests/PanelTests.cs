@@ -95,15 +95,15 @@ namespace OPTAEditor.Tests
         [Fact]
         public void ExpansionPanelsBindOnlyTheirModule()
         {
-            var analog = Device(Guid.Empty, "0003", AnalogInput, "0");
+            var wrongModule = Device(Guid.Empty, "0003", AnalogInput, "0");
             var ssr = Device(Guid.Empty, "0003", DigitalInput, Enumerable.Repeat("0", 16).ToArray());
             var emr = Device(Guid.Empty, "0002", DigitalInput, Enumerable.Repeat("1", 16).ToArray());
-            var manager = Register(analog, ssr, emr);
+            var manager = Register(wrongModule, ssr, emr);
             var analogPanel = new OPTAPanel1();
             var ssrPanels = new[] { new OPTAPanel2(), new OPTAPanel2() };
             var emrPanels = new[] { new OPTAPanel3(), new OPTAPanel3() };
 
-            analogPanel.GetIODevice(Handle, analog.Guid);
+            analogPanel.GetIODevice(Handle, wrongModule.Guid);
             ssrPanels[0].GetIODevice(Handle, ssr.Guid);
             ssrPanels[1].GetIODevice(Handle, emr.Guid);
             emrPanels[0].GetIODevice(Handle, emr.Guid);
@@ -116,7 +116,7 @@ namespace OPTAEditor.Tests
             emrPanels[1].comboInput2.SelectedIndex = 1;
 
             Assert.Equal(1, emrPanels[0].comboInput16.SelectedIndex);
-            Assert.Equal("0", Value(manager, analog.Guid, AnalogInput));
+            Assert.Equal("0", Value(manager, wrongModule.Guid, AnalogInput));
             Assert.Equal(new[] { "0", "0", "17" }, new[] { 0, 1, 15 }.Select(i => Value(manager, ssr.Guid, DigitalInput + i)));
             Assert.Equal(new[] { "17", "1", "0" }, new[] { 0, 1, 9 }.Select(i => Value(manager, emr.Guid, DigitalInput + i)));
         }
