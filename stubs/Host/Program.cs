@@ -26,7 +26,7 @@ namespace HostSdk
             var factories = plugin.GetTypes()
                 .Where(t => typeof(IConnectorEditorFactory).IsAssignableFrom(t) && t.GetCustomAttribute<TypeGuidAttribute>() != null)
                 .Select(t => (IConnectorEditorFactory)Activator.CreateInstance(t)).ToList();
-            var best = (from device in manager.Project.Devices.ToList()
+            var best = (from device in manager.Project.Devices
                         let deviceObject = (IDeviceObject)manager.GetObjectToRead(manager.Handle, device.Guid).Object
                         from IConnector connector in deviceObject.Connectors
                         from factory in factories
