@@ -35,7 +35,8 @@ namespace _3S.CoDeSys.SolviDex.OPTAControlFactory
         /// </summary>
         public void Reload()
         {
-            foreach (TabPage page in tabControl.TabPages)
+            // A copy: disposing a page takes it out of TabPages, which would skip the next one.
+            foreach (TabPage page in new System.Collections.ArrayList(tabControl.TabPages))
                 page.Dispose();
             tabControl.TabPages.Clear();
 

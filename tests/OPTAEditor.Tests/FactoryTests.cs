@@ -52,6 +52,7 @@ namespace OPTAEditor.Tests
             Assert.Equal(2, ((OPTAPanel3)panels[3]).comboInput1.SelectedIndex);
             manager.Project.Find(emr.Guid).Connectors[0].HostParameters[0].Value = "0";
             editor.Reload();
+            Assert.All(panels, p => Assert.True(p.IsDisposed));
             var emrPanel = ((OPTAControl)page.Control).tabControl.TabPages[3].Controls[0];
             Assert.Equal(0, ((OPTAPanel3)emrPanel).comboInput1.SelectedIndex);
         }
