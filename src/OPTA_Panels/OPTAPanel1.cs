@@ -35,7 +35,7 @@ namespace _3S.CoDeSys.SolviDex.OPTA_Panels
         #endregion
 
         // ID Input parametro
-        private uint idInput = 2147483755;
+        private uint idInput = 0x8000006B;
         private IContainer components = null;
         private Panel panel1;
         public PictureBox OPTAImg1;

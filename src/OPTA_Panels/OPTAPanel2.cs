@@ -20,9 +20,9 @@ namespace _3S.CoDeSys.SolviDex.OPTA_Panels
 
         /// <summary>
         /// Base parameter id for input 1; input N uses idInput + (N - 1), so input 16 is
-        /// 2147483730. Reads and writes both rely on this consecutive range.
+        /// 0x80000052. Reads and writes both rely on this consecutive range.
         /// </summary>
-        private uint idInput = 2147483715u;
+        private uint idInput = 0x80000043;
 
         private Guid DeviceGUID = Guid.Empty;
 
