@@ -214,7 +214,7 @@ namespace _3S.CoDeSys.SolviDex.OPTA_Panels
                 if (ObjIO == null || ObjIO.Connectors.Count == 0)
                     return;
 
-                _3S.CoDeSys.DeviceObject.IParameter par = ObjIO.Connectors[0].HostParameterSet.GetParameter((long)parameterId);
+                _3S.CoDeSys.DeviceObject.IParameter par = ObjIO.Connectors[0].HostParameterSet.GetParameter(parameterId);
                 if (par != null)
                     par.Value = value;
             }

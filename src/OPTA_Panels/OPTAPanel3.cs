@@ -17,7 +17,7 @@ namespace _3S.CoDeSys.SolviDex.OPTA_Panels
         IDeviceObject DeviceIO;
         IConnector conn;
         bool disableComboBox = false;
-        uint idInput = (uint)0x80000043;
+        uint idInput = 0x80000043;
         int _projectHandle;
 
         Guid DeviceGUID = Guid.Empty;
