@@ -115,10 +115,10 @@ namespace _3S.CoDeSys.SolviDex.OPTA_Panels
         /// </summary>
         private void GetParameterFromIO()
         {
-            uint FirstParameter = idInput;
-            for (int i = 0; i < 16; FirstParameter++, i++)
+            uint id = idInput;
+            for (int i = 0; i < 16; id++, i++)
             {
-                var param = conn.HostParameterSet.GetParameter(FirstParameter);
+                var param = conn.HostParameterSet.GetParameter(id);
 
                 // A missing parameter leaves that combo's current selection unchanged.
                 if (param != null)
@@ -126,8 +126,6 @@ namespace _3S.CoDeSys.SolviDex.OPTA_Panels
                     comboArray[i].SelectedIndex = ConvertComboBoxOPTA(param.Value);
                 }
             }
-
-            return;
         }
 
         /// <summary>
